@@ -1,0 +1,159 @@
+using System;
+using System.Text;
+using java.awt;
+using java.awt.@event;
+using java.io;
+using com.ms.vjsharp.util;
+
+public class guardar_leer_fichero : Frame, ActionListener
+{
+	public guardar_leer_fichero()
+	{
+	}
+
+	public void iniciar()
+	{
+		this.setTitle("Leer y Guardar");
+		this.setLayout(null);
+		this.ta = new TextArea();
+		this.ta.setBounds(10, 40, 230, 120);
+		this.add(this.ta);
+		this.l1 = new Label("Nombre del fichero");
+		this.l1.setBounds(10, 160, 100, 20);
+		this.add(this.l1);
+		this.tf = new TextField();
+		this.tf.setBounds(10, 180, 200, 20);
+		this.add(this.tf);
+		this.b1 = new Button("Guardar");
+		this.b1.setBounds(10, 220, 70, 20);
+		this.b1.addActionListener(this);
+		this.add(this.b1);
+		this.b2 = new Button("Leer");
+		this.b2.setBounds(120, 220, 70, 20);
+		this.b2.addActionListener(this);
+		this.add(this.b2);
+		this.l2 = new Label("");
+		// Same position as b2, so this label overlaps the Leer button.
+		this.l2.setBounds(120, 220, 100, 20);
+		this.add(this.l2);
+		this.addWindowListener(new guardar_leer_fichero.Cerrar(this));
+	}
+
+	public virtual void actionPerformed(ActionEvent ae)
+	{
+		if (ae.getSource() == this.b1)
+		{
+			// An empty name does nothing; any other text, including spaces, is used as a file name
+			// relative to the current folder.
+			if (!this.tf.getText().Equals(""))
+			{
+				this.fichero = new File(".", this.tf.getText());
+				guardar_leer_fichero.escribir_leer c = new guardar_leer_fichero.escribir_leer(this);
+				c.escribir(this.ta.getText(), this.fichero);
+				// The status message replaces the file name, so the next action would use "Fichero
+				// Guardado" as the name unless the user retypes it.
+				this.tf.setText("Fichero Guardado");
+			}
+		}
+
+		if (ae.getSource() == this.b2)
+		{
+			if (!this.tf.getText().Equals(""))
+			{
+				// Cleared first so that if the read fails, the area shows empty text rather than
+				// the previous contents.
+				this.ta.setText("");
+				this.fichero = new File(".", this.tf.getText());
+				guardar_leer_fichero.escribir_leer d = new guardar_leer_fichero.escribir_leer(this);
+				this.ta.setText(d.leer(this.fichero));
+				this.tf.setText("Fichero Leido");
+			}
+		}
+	} //actionPerformed
+
+	public TextArea ta;
+	public TextField tf;
+	public Button b1;
+	public Button b2;
+	public Label l1;
+	public Label l2;
+	public File fichero;
+	public static void Main(String[] args)
+	{
+		guardar_leer_fichero c = new guardar_leer_fichero();
+		c.setSize(250, 250);
+		c.iniciar();
+		c.setVisible(true);
+		Utilities.cleanupAfterMainReturns();
+	}
+
+	public class Cerrar : WindowAdapter
+	{
+		private guardar_leer_fichero a;
+		public override void windowClosing(WindowEvent e)
+		{
+			e.getWindow().dispose();
+			// Exits the whole process, not just this window.
+			java.lang.System.exit(0);
+		} //windowClosing
+
+		public Cerrar(guardar_leer_fichero c)
+		{
+			a = c;
+		} //Cerrar
+	} //Cerrar
+
+	public class escribir_leer
+	{
+		public virtual String leer(File fichero)
+		{
+			StringBuilder s = new StringBuilder();
+			try
+			{
+				String linea;
+				FileReader fi = new FileReader(fichero);
+				BufferedReader f = new BufferedReader(fi);
+				// readLine strips line terminators and Append adds none, so a multi-line file
+				// loads as one joined line; saving that back loses the breaks.
+				while ((linea = f.readLine()) != null)
+					s.Append(linea);
+				f.close();
+				fi.close();
+			}
+			catch (FileNotFoundException e)
+			{
+				e.printStackTrace();
+			}
+			catch (IOException e)
+			{
+				e.printStackTrace();
+			}
+			return s.ToString();
+		} //leer
+
+		public virtual void escribir(String s, File fichero)
+		{
+			try
+			{
+				// FileWriter truncates an existing file before writing.
+				FileWriter fi = new FileWriter(fichero);
+				BufferedWriter f = new BufferedWriter(fi);
+				f.write(s);
+				// Closing the buffered writer flushes its contents; without this the file can stay
+				// empty.
+				f.close();
+				fi.close();
+			}
+			catch (IOException e)
+			{
+				e.printStackTrace();
+			}
+		} //escribir
+
+		private guardar_leer_fichero b;
+		public escribir_leer(guardar_leer_fichero c)
+		{
+			b = c;
+		} //escribir_leer
+	} //escribir_leer
+} //guardar_leer_fichero
