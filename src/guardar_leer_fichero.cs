@@ -113,10 +113,8 @@ public class guardar_leer_fichero : Frame, ActionListener
 				String linea;
 				FileReader fi = new FileReader(fichero);
 				BufferedReader f = new BufferedReader(fi);
-				// readLine strips line terminators and Append adds none, so a multi-line file
-				// loads as one joined line; saving that back loses the breaks.
 				while ((linea = f.readLine()) != null)
-					s.Append(linea);
+					s.Append(linea).Append("\n");
 				f.close();
 				fi.close();
 			}
