@@ -49,10 +49,10 @@ public class guardar_leer_fichero : Frame, ActionListener
 			{
 				this.fichero = new File(".", this.tf.getText());
 				guardar_leer_fichero.escribir_leer c = new guardar_leer_fichero.escribir_leer(this);
-				c.escribir(this.ta.getText(), this.fichero);
 				// The status message replaces the file name, so the next action would use "Fichero
 				// Guardado" as the name unless the user retypes it.
-				this.tf.setText("Fichero Guardado");
+				if (c.escribir(this.ta.getText(), this.fichero))
+					this.tf.setText("Fichero Guardado");
 			}
 		}
 
@@ -65,8 +65,12 @@ public class guardar_leer_fichero : Frame, ActionListener
 				this.ta.setText("");
 				this.fichero = new File(".", this.tf.getText());
 				guardar_leer_fichero.escribir_leer d = new guardar_leer_fichero.escribir_leer(this);
-				this.ta.setText(d.leer(this.fichero));
-				this.tf.setText("Fichero Leido");
+				String texto = d.leer(this.fichero);
+				if (texto != null)
+				{
+					this.ta.setText(texto);
+					this.tf.setText("Fichero Leido");
+				}
 			}
 		}
 	} //actionPerformed
@@ -121,15 +125,17 @@ public class guardar_leer_fichero : Frame, ActionListener
 			catch (FileNotFoundException e)
 			{
 				e.printStackTrace();
+				return null;
 			}
 			catch (IOException e)
 			{
 				e.printStackTrace();
+				return null;
 			}
 			return s.ToString();
 		} //leer
 
-		public virtual void escribir(String s, File fichero)
+		public virtual bool escribir(String s, File fichero)
 		{
 			try
 			{
@@ -141,10 +147,12 @@ public class guardar_leer_fichero : Frame, ActionListener
 				// empty.
 				f.close();
 				fi.close();
+				return true;
 			}
 			catch (IOException e)
 			{
 				e.printStackTrace();
+				return false;
 			}
 		} //escribir
 

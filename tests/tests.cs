@@ -21,6 +21,9 @@ public class tests
 		g.actionPerformed(new ActionEvent(g.b1));
 		Assert.Equal("hola\nmundo", File.ReadAllText("guardar.txt"));
 		Assert.Equal("Fichero Guardado", g.tf.getText());
+		g.tf.setText("no_existe/x.txt");
+		g.actionPerformed(new ActionEvent(g.b1));
+		Assert.Equal("no_existe/x.txt", g.tf.getText());
 	}
 
 	[Fact]
@@ -47,6 +50,6 @@ public class tests
 		g.tf.setText("no_existe.txt");
 		g.actionPerformed(new ActionEvent(g.b2));
 		Assert.Equal("", g.ta.getText());
-		Assert.Equal("Fichero Leido", g.tf.getText());
+		Assert.Equal("no_existe.txt", g.tf.getText());
 	}
 }
