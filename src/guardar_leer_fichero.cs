@@ -36,7 +36,7 @@ public class guardar_leer_fichero : Frame, ActionListener
 		// Same position as b2, so this label overlaps the Leer button.
 		this.l2.setBounds(120, 220, 100, 20);
 		this.add(this.l2);
-		this.addWindowListener(new guardar_leer_fichero.Cerrar(this));
+		this.addWindowListener(new Cerrar(this));
 	}
 
 	public virtual void actionPerformed(ActionEvent ae)
@@ -48,7 +48,7 @@ public class guardar_leer_fichero : Frame, ActionListener
 			if (!this.tf.getText().Equals(""))
 			{
 				this.fichero = new File(".", this.tf.getText());
-				guardar_leer_fichero.escribir_leer c = new guardar_leer_fichero.escribir_leer(this);
+				escribir_leer c = new escribir_leer(this);
 				// The status message replaces the file name, so the next action would use "Fichero
 				// Guardado" as the name unless the user retypes it.
 				if (c.escribir(this.ta.getText(), this.fichero))
@@ -64,7 +64,7 @@ public class guardar_leer_fichero : Frame, ActionListener
 				// the previous contents.
 				this.ta.setText("");
 				this.fichero = new File(".", this.tf.getText());
-				guardar_leer_fichero.escribir_leer d = new guardar_leer_fichero.escribir_leer(this);
+				escribir_leer d = new escribir_leer(this);
 				String texto = d.leer(this.fichero);
 				if (texto != null)
 				{
